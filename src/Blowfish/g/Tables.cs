@@ -1,7 +1,5 @@
 namespace Blowfish.g
 {
-    using System.Runtime.CompilerServices;
-
     /// <summary>
     /// Holds the fixed starting values for the key schedule: 18 subkey words and four 256-word
     /// substitution boxes. Changing any value, or the order of the boxes, gives different subkeys
